@@ -13,6 +13,16 @@ namespace ClipEx
         public Boolean SendCtrlV { get; private set; }
         public Boolean WriteProtect { get; private set; }
 
+        /// <summary>
+        /// A copy with its own hotkey, so that changes to the copy leave this item as it is.
+        /// </summary>
+        public ClipExItem Copy()
+        {
+            ClipExItem copy = (ClipExItem)MemberwiseClone();
+            copy.hotKey = hotKey.Copy();
+            return copy;
+        }
+
         public void SetName(string Name)
         {
             this.Name = Name;

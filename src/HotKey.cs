@@ -12,6 +12,11 @@ namespace ClipEx
         public Boolean Alt { get; private set; }
         public ConsoleKey KeyCode { get; set; } = ConsoleKey.A;
 
+        public HotKey Copy()
+        {
+            return (HotKey)MemberwiseClone();
+        }
+
         public void SetShift(Boolean Shift)
         {
             this.Shift = Shift;

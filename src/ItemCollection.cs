@@ -18,6 +18,7 @@ namespace ClipEx
         public ClipExItem this[int index]
         {
             get { return items[index]; }
+            set { items[index] = value; }
         }
 
         public void Add(ClipExItem Item)
