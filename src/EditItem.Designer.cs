@@ -122,6 +122,7 @@ namespace ClipEx
             this.NameLabel.Size = new System.Drawing.Size(206, 13);
             this.NameLabel.TabIndex = 13;
             this.NameLabel.Text = "Name (optional, only used as a mnemonic)";
+            this.NameLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnNameMouseClick);
             // 
             // NameTextBox
             // 
@@ -298,6 +299,7 @@ namespace ClipEx
             this.keyLabel.TabIndex = 17;
             this.keyLabel.Text = "Key";
             this.keyLabel.UseCompatibleTextRendering = true;
+            this.keyLabel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.OnKeyLabelClick);
             // 
             // WriteProtectTab
             // 

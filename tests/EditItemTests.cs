@@ -163,5 +163,16 @@ namespace ClipEx.Tests
                 Assert.AreEqual(DialogResult.Cancel, dialog.DialogResult);
             }
         }
+
+        [Test]
+        public void ClickingALabelFocusesItsField()
+        {
+            using (EditItem dialog = Open(new ItemCollection(), new ClipExItem(), -1, Encoding.Unencoded))
+            {
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Find<Label>(dialog, "keyLabel"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Assert.AreSame(Find<ComboBox>(dialog, "KeyCombobox"), dialog.ActiveControl);
+            }
+        }
     }
 }
